@@ -44,6 +44,9 @@ namespace inspkey2014.Tests
 		[InlineData(Keys.IMENonconvert, "無変換キー", "&H1D", "29", "29")]
 		[InlineData(Keys.ControlKey, "ControlKey", "&H11", "17", "17")]
 		[InlineData(Keys.F4 | Keys.F17, "漢字キー", "&HF3", "243", "243")]
+		[InlineData(Keys.Menu, "Alt", "&H12", "18", "&H12")]
+		[InlineData(Keys.F10, "F10キー", "&H79", "121", "&H79")]
+		[InlineData(Keys.LWin, "windows key", "&H5B", "91", "&H5B")]
 		[InlineData(Keys.Apps, "Application key ", "&H5D", "93", "&H5D")]
 		[InlineData(Keys.A, "", "&H41", "65", "&H41")]
 		public void KeyDownShowsNameAndCodes(Keys key, string name, string keyCode, string keyData, string keyValue)
