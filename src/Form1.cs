@@ -238,9 +238,9 @@ namespace inspkey2014
 		}
 		private void Button3_Click(object sender, EventArgs e)
 		{
-			// Key code 20 is Keys.CapsLock. This sends a key-up event before the key-down event.
-			keybd_event(20, 0, 2, 0);
+			// Key code 20 is Keys.CapsLock. This sends the key-down event, then the key-up event.
 			keybd_event(20, 0, 0, 0);
+			keybd_event(20, 0, 2, 0);
 		}
 
 

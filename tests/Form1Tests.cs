@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 namespace inspkey2014.Tests
@@ -23,6 +24,23 @@ namespace inspkey2014.Tests
 		private static void Raise(Control control, string method, EventArgs e)
 		{
 			typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+		}
+
+		[DllImport("libX11")]
+		private static extern IntPtr XOpenDisplay(string name);
+		[DllImport("libX11")]
+		private static extern int XkbGetState(IntPtr display, uint deviceSpec, byte[] state);
+		[DllImport("libX11")]
+		private static extern int XCloseDisplay(IntPtr display);
+
+		// Reads Caps Lock's state from the X display: LockMask (2) in XkbStateRec's locked_mods, its tenth byte.
+		private static bool CapsLockOn()
+		{
+			IntPtr display = XOpenDisplay(null);
+			byte[] state = new byte[18];
+			XkbGetState(display, 0x100, state); // 0x100: XkbUseCoreKbd
+			XCloseDisplay(display);
+			return (state[9] & 2) != 0;
 		}
 
 		[Fact]
@@ -88,6 +106,18 @@ namespace inspkey2014.Tests
 
 			form.Button2.PerformClick();
 			Assert.False(form.Visible);
+		}
+
+		[Fact]
+		public void CapsButtonTurnsCapsLockOnThenOff()
+		{
+			bool before = CapsLockOn();
+
+			form.Button3.PerformClick();
+			bool first = CapsLockOn();
+			form.Button3.PerformClick();
+
+			Assert.Equal(new[] { !before, before }, new[] { first, CapsLockOn() });
 		}
 	}
 }
