@@ -90,7 +90,7 @@ namespace inspkey2014
 				RichTextBox4.Text = Conversions.ToString(e.KeyValue);
 			}
 
-			else if (e.KeyData == (Keys.F1 | Keys.F17))
+			else if (e.KeyData == (Keys)0xF0)
 			{
 				RichTextBox1.Focus();
 				RichTextBox1.Text = "";
@@ -139,7 +139,7 @@ namespace inspkey2014
 
 				RichTextBox4.Text = Conversions.ToString(e.KeyValue);
 			}
-			else if (e.KeyData == (Keys.F4 | Keys.F17) | e.KeyData == (Keys.F5 | Keys.F17))
+			else if (e.KeyData == (Keys)0xF3 || e.KeyData == (Keys)0xF4)
 			{
 				RichTextBox1.Focus();
 				RichTextBox1.Text = "";
