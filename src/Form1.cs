@@ -161,7 +161,7 @@ namespace inspkey2014
 
 				RichTextBox3.Text = Conversions.ToString((int)e.KeyData);//10進数表示
 
-				RichTextBox4.Text = "&H" + Conversion.Hex((int)e.KeyValue);
+				RichTextBox4.Text = "&H" + Conversion.Hex(e.KeyValue);
 
 				// Keys.XButton1 has the value 5, so this synthetic press and release of key 5
 				// comes back into this handler and hits the early return at the top instead of
@@ -179,7 +179,7 @@ namespace inspkey2014
 
 				RichTextBox3.Text = Conversions.ToString((int)e.KeyData);//10進数表示
 
-				RichTextBox4.Text = "&H" + Conversion.Hex((int)e.KeyValue);
+				RichTextBox4.Text = "&H" + Conversion.Hex(e.KeyValue);
 
 				keybd_event(0x5, 0, 0, 0);
 				keybd_event(0x5, 0, 2, 0);
@@ -195,7 +195,7 @@ namespace inspkey2014
 
 				RichTextBox3.Text = Conversions.ToString((int)e.KeyData);//10進数表示
 
-				RichTextBox4.Text = "&H" + Conversion.Hex((int)e.KeyValue);
+				RichTextBox4.Text = "&H" + Conversion.Hex(e.KeyValue);
 				keybd_event(0x5, 0, 0, 0);
 				keybd_event(0x5, 0, 2, 0);
 			}
@@ -210,7 +210,7 @@ namespace inspkey2014
 
 				RichTextBox3.Text = Conversions.ToString((int)e.KeyData);//10進数表示
 
-				RichTextBox4.Text = "&H" + Conversion.Hex((int)e.KeyValue);
+				RichTextBox4.Text = "&H" + Conversion.Hex(e.KeyValue);
 			}
 
 			else
@@ -223,7 +223,7 @@ namespace inspkey2014
 
 				RichTextBox3.Text = Conversions.ToString((int)e.KeyData);//10進数表示
 
-				RichTextBox4.Text = "&H" + Conversion.Hex((int)e.KeyValue);
+				RichTextBox4.Text = "&H" + Conversion.Hex(e.KeyValue);
 			}
 		}
 
