@@ -185,15 +185,14 @@ namespace inspkey2014
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler obj = this.Button1_Click;
 				if (_Button1 != null)
 				{
-					_Button1.Click -= obj;
+					_Button1.Click -= Button1_Click;
 				}
 				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += obj;
+					_Button1.Click += Button1_Click;
 				}
 			}
 		}
@@ -207,18 +206,16 @@ namespace inspkey2014
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				PreviewKeyDownEventHandler obj = this.RichTextBox1_PreviewKeyDown;
-				KeyEventHandler obj1 = this.RichTextBox1_KeyDown;
 				if (_RichTextBox1 != null)
 				{
-					_RichTextBox1.PreviewKeyDown -= obj;
-					_RichTextBox1.KeyDown -= obj1;
+					_RichTextBox1.PreviewKeyDown -= RichTextBox1_PreviewKeyDown;
+					_RichTextBox1.KeyDown -= RichTextBox1_KeyDown;
 				}
 				_RichTextBox1 = value;
 				if (_RichTextBox1 != null)
 				{
-					_RichTextBox1.PreviewKeyDown += obj;
-					_RichTextBox1.KeyDown += obj1;
+					_RichTextBox1.PreviewKeyDown += RichTextBox1_PreviewKeyDown;
+					_RichTextBox1.KeyDown += RichTextBox1_KeyDown;
 				}
 			}
 		}
@@ -271,15 +268,14 @@ namespace inspkey2014
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler obj = this.Button2_Click;
 				if (_Button2 != null)
 				{
-					_Button2.Click -= obj;
+					_Button2.Click -= Button2_Click;
 				}
 				_Button2 = value;
 				if (_Button2 != null)
 				{
-					_Button2.Click += obj;
+					_Button2.Click += Button2_Click;
 				}
 			}
 		}
@@ -347,15 +343,14 @@ namespace inspkey2014
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler obj = this.Button3_Click;
 				if (_Button3 != null)
 				{
-					_Button3.Click -= obj;
+					_Button3.Click -= Button3_Click;
 				}
 				_Button3 = value;
 				if (_Button3 != null)
 				{
-					_Button3.Click += obj;
+					_Button3.Click += Button3_Click;
 				}
 			}
 		}
