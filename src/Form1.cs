@@ -163,11 +163,11 @@ namespace inspkey2014
 
 				RichTextBox4.Text = "&H" + Conversion.Hex(e.KeyValue);
 
-				// Keys.XButton1 has the value 5, so this synthetic press and release of key 5
-				// comes back into this handler and hits the early return at the top instead of
-				// overwriting the display. Flag 2 marks the key-up event.
-				keybd_event(0x5, 0, 0, 0);
-				keybd_event(0x5, 0, 2, 0);
+				// This synthetic press and release of Keys.XButton1 (key 5) comes back into this
+				// handler and hits the early return at the top instead of overwriting the display.
+				// Flag 2 marks the key-up event.
+				keybd_event((byte)Keys.XButton1, 0, 0, 0);
+				keybd_event((byte)Keys.XButton1, 0, 2, 0);
 			}
 			else if (e.KeyCode == Keys.F10)
 			{
@@ -181,8 +181,8 @@ namespace inspkey2014
 
 				RichTextBox4.Text = "&H" + Conversion.Hex(e.KeyValue);
 
-				keybd_event(0x5, 0, 0, 0);
-				keybd_event(0x5, 0, 2, 0);
+				keybd_event((byte)Keys.XButton1, 0, 0, 0);
+				keybd_event((byte)Keys.XButton1, 0, 2, 0);
 			}
 
 			else if (e.KeyCode == Keys.LWin)
@@ -196,8 +196,8 @@ namespace inspkey2014
 				RichTextBox3.Text = Conversions.ToString((int)e.KeyData);//10進数表示
 
 				RichTextBox4.Text = "&H" + Conversion.Hex(e.KeyValue);
-				keybd_event(0x5, 0, 0, 0);
-				keybd_event(0x5, 0, 2, 0);
+				keybd_event((byte)Keys.XButton1, 0, 0, 0);
+				keybd_event((byte)Keys.XButton1, 0, 2, 0);
 			}
 
 			else if (e.KeyCode == Keys.Apps)
@@ -238,9 +238,9 @@ namespace inspkey2014
 		}
 		private void Button3_Click(object sender, EventArgs e)
 		{
-			// Key code 20 is Keys.CapsLock. This sends the key-down event, then the key-up event.
-			keybd_event(20, 0, 0, 0);
-			keybd_event(20, 0, 2, 0);
+			// This sends the Caps Lock key-down event, then the key-up event.
+			keybd_event((byte)Keys.CapsLock, 0, 0, 0);
+			keybd_event((byte)Keys.CapsLock, 0, 2, 0);
 		}
 
 
