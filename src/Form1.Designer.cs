@@ -332,7 +332,7 @@ namespace inspkey2014
 			}
 		}
 		[DllImport("user32", EntryPoint = "keybd_event", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
-		public static extern void keybd_event(byte bVk, byte bScan, int dwFlags, int dwEXtraInfo);
+		public static extern void keybd_event(byte bVk, byte bScan, int dwFlags, int dwExtraInfo);
 		private Button _Button3;
 		internal virtual Button Button3
 		{
